@@ -276,6 +276,7 @@ namespace OpenAPI_App_Manager
           radioButtonPublicOff.Checked = true;
 
         checkBoxAllowPublicUserEdit.Checked = authSet.AdminMayEdit;
+        PublicUserLimits = authSet.PublicUserLimits;
       }
     }
     delegate void GotAuthenticationSettingsDelegate(AuthSettings authSet);

@@ -1090,7 +1090,8 @@ namespace OpenAPI_App_Manager
                         {
                             // This polls on the UI thread, so the panel does not repaint while it
                             // waits. If IsBusy throws, there is a fixed half-second pause instead.
-                            while (webBrowserDevDesc.IsBusy)
+                            // A browser that never starts loading (Mono's) stays busy for ever.
+                            while (webBrowserDevDesc.IsBusy && webBrowserDevDesc.ReadyState != WebBrowserReadyState.Uninitialized)
                             {
                                 System.Threading.Thread.Sleep(100);
                             }
@@ -1142,7 +1143,8 @@ namespace OpenAPI_App_Manager
                         try
                         {
                             // The same UI-thread polling is used as for the description view.
-                            while (webBrowserDevInfo.IsBusy)
+                            // A browser that never starts loading (Mono's) stays busy for ever.
+                            while (webBrowserDevInfo.IsBusy && webBrowserDevInfo.ReadyState != WebBrowserReadyState.Uninitialized)
                             {
                                 System.Threading.Thread.Sleep(100);
                             }

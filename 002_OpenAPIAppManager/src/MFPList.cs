@@ -67,7 +67,7 @@ namespace OpenAPI_App_Manager
         List<MFPConfig> lDiscovered;
 
         //Saved search setting
-        public AppSettings.SearchSettings SearchSettings;
+        public global::AppSettings.SearchSettings SearchSettings;
 
         //Advanced search settings
         public AdvancedSearchSettings AdvancedSearch;
@@ -82,7 +82,7 @@ namespace OpenAPI_App_Manager
             mfps = new Dictionary<string, MFPConfig>();
             lDiscovered = new List<MFPConfig>();
 
-            SearchSettings = new AppSettings.SearchSettings();
+            SearchSettings = new global::AppSettings.SearchSettings();
             UsingAdvancedSearch = false;
 
             sdMgr = new SearchDeviceManager();

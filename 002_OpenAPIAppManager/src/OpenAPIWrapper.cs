@@ -342,6 +342,7 @@ namespace OpenAPI_App_Manager
                         }
                         // This is only sent when relay authentication is enabled.
                         chAuthSettingReq.AllowChangePublicUserSetting = Settings.AdminMayEdit;
+                        chAuthSettingReq.PublicUserLimits = Settings.PublicUserLimits;
                     }
 
 

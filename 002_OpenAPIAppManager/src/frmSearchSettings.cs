@@ -23,6 +23,7 @@ namespace OpenAPI_App_Manager
             settings = Settings;
             textBoxCommunity.Text = settings.SNMPv1Community;
             textBoxContext.Text = settings.SNMPv3Context;
+            textBoxUsername.Text = settings.SNMPv3Username;
             // Version is set first because the method handler reads it to show Community or
             // Context/Username. Any version but 3 maps to v1, and any unknown method maps to UPnP.
             if (settings.SNMPVersion == 3) radioButtonSNMPv3.Checked = true;

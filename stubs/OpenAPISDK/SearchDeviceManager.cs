@@ -1,5 +1,6 @@
 // Stand-in for the device SDK's device search: it "finds" the stand-in MFPs of stubs/devices that
 // fit the search settings, on another thread, and sends no packet anywhere.
+using System;
 using System.Net;
 using System.Threading;
 using KONICAMINOLTA.OpenAPISDK.SequenceCommonLibrary.IF.ResultStatusNS;
@@ -15,7 +16,7 @@ namespace KONICAMINOLTA.OpenAPISDK.SequenceCommonLibrary
         public string IPAddress;
     }
 
-    public class SearchDeviceEventArgs
+    public class SearchDeviceEventArgs : EventArgs
     {
         /// <summary>Set on the last event of a search, which carries no device.</summary>
         public bool EndFlg;

@@ -44,7 +44,8 @@ namespace OpenAPISDK.StandIn
                 string strFolder = Environment.GetEnvironmentVariable("OPENAPI_STANDIN_DEVICES");
                 if (string.IsNullOrEmpty(strFolder))
                 {
-                    strFolder = Path.Combine(Path.GetDirectoryName(typeof(StandInDevice).Assembly.Location), "devices");
+                    // CodeBase, not Location: a test runner may run a shadow copy of the assembly.
+                    strFolder = Path.Combine(Path.GetDirectoryName(new Uri(typeof(StandInDevice).Assembly.CodeBase).LocalPath), "devices");
                 }
                 return strFolder;
             }
