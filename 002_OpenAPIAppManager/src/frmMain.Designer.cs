@@ -128,6 +128,7 @@ namespace OpenAPI_App_Manager
             this.mfpList.TabIndex = 0;
             this.mfpList.ListChanged += new OpenAPI_App_Manager.ChangedEventHandler(this.mfpList_ListChanged);
             this.mfpList.MFPSelected += new OpenAPI_App_Manager.MFPSelectedEventHandler(this.mfpList_MFPSelected);
+            this.mfpList.OpenMFP += new OpenAPI_App_Manager.OpenMFPEventHandler(this.mfpList_OpenMFP);
             this.mfpList.AdvancedSearchSettingsChanged += new OpenAPI_App_Manager.AdvancedSearchSettingsChangedEventHandler(this.mfpList_AdvancedSearchSettingsChanged);
             // 
             // tabControlMFP

@@ -65,6 +65,15 @@ namespace OpenAPI_App_Manager
             pswcBrowser.OpenAPIHandler = openAPIHandler;
         }
 
+        /// <summary>
+        /// A double-clicked MFP opens the list of its applications.
+        /// </summary>
+        private void mfpList_OpenMFP(object sender, MFPConfig mfp)
+        {
+            frmAppDetails frm = new frmAppDetails(new OpenAPIWrapper(mfp));
+            frm.Show(this);
+        }
+
         private void searchSettingsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmSearchSettings frm = new frmSearchSettings(mfpList.SearchSettings);

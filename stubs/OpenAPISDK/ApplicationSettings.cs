@@ -145,6 +145,8 @@ namespace KONICAMINOLTA.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
         public string AppNode;
         public ApplicationAuthenticationType AuthenticationType;
         public bool EnableJobNotify;
+        public ServerSetting JobNotifyServer;
+        public bool WithRelayServerAuthentication;
     }
 
     public class BrowserSetting
@@ -152,6 +154,8 @@ namespace KONICAMINOLTA.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
         public string FolderID;
         public int Timeout;
         public CookieType Cookie;
+        public bool UseLocalContents;
+        public string LocalContents;
 
         [XmlIgnore]
         public Uri Url
@@ -193,14 +197,21 @@ namespace KONICAMINOLTA.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 
     public class AuthApplicationSetting : ApplicationSetting
     {
+        public ServerSetting PrimaryServer;
+        public ServerSetting SecondaryServer;
+        public bool UseAuthentication;
+        public bool UseFunctionLimitation;
     }
 
     public class AuthBrowserApplicationSetting : AuthApplicationSetting
     {
+        public string SecondaryLocalContents;
     }
 
     public class BrowserLauncherApplicationSetting : ApplicationSetting
     {
+        public bool ShowToolBar;
+        public bool ShowStatusBar;
     }
 
     public class OtherAApplicationSetting : ApplicationSetting
