@@ -9,14 +9,6 @@ namespace Tests
 {
     public class MainWindowTests
     {
-        private static MFPConfig Queried(string strAddress)
-        {
-            MFPConfig mfp = new MFPConfig();
-            mfp.Address = strAddress;
-            mfp.QueryMFP();
-            return mfp;
-        }
-
         [Fact]
         public void A1_StartLoadsTheSavedMFPsSavesChangesAndSelectingFillsTheDetails()
         {
@@ -24,8 +16,8 @@ namespace Tests
             Directory.CreateDirectory(Path.GetDirectoryName(strFile));
             XmlSerializer serializer = new XmlSerializer(typeof(OpenAPI_App_Manager.AppSettings));
             OpenAPI_App_Manager.AppSettings saved = new OpenAPI_App_Manager.AppSettings();
-            saved.MFPs.Add(Queried("127.0.0.1"));
-            saved.MFPs.Add(Queried("127.0.0.4"));
+            saved.MFPs.Add(MFPPanelTests.Wrapper("127.0.0.1").MFP);
+            saved.MFPs.Add(MFPPanelTests.Wrapper("127.0.0.4").MFP);
             saved.SearchSettings.SearchMethod = "SNMPPing";
             using (FileStream stream = File.Create(strFile))
             {
@@ -62,10 +54,10 @@ namespace Tests
             PSWCBrowser browser = new PSWCBrowser();
             using (UI.Host(browser))
             {
-                browser.OpenAPIHandler = new OpenAPIWrapper(Queried("127.0.0.3"));
+                browser.OpenAPIHandler = MFPPanelTests.Wrapper("127.0.0.3");
                 Assert.False(browser.Enabled);
 
-                browser.OpenAPIHandler = new OpenAPIWrapper(Queried("127.0.0.1"));
+                browser.OpenAPIHandler = MFPPanelTests.Wrapper("127.0.0.1");
                 Assert.True(browser.Enabled);
                 UI.Find<Button>(browser, "buttonPSWCHome").PerformClick();
                 UI.Find<Button>(browser, "buttonDeviceDescription").PerformClick();
