@@ -101,6 +101,10 @@ namespace Tests
 
 			Assert.Equal(constant.KMBT_CRYPT_ERROR, crypter.Decrypt(new byte[64], new byte[0]));
 			Assert.Equal(constant.KMBT_CRYPT_ERR_ILLEGAL_PARAM, crypter.ErrorCodeGet());
+
+			KMLoadableModuleCrypter fresh = new KMLoadableModuleCrypter();
+			Assert.Equal(constant.KMBT_CRYPT_ERROR, fresh.DecryptDataGet(new byte[16]));
+			Assert.Equal(constant.KMBT_CRYPT_ERR_NO_ENCRYPT_DATA, fresh.ErrorCodeGet());
 		}
 	}
 }

@@ -170,6 +170,11 @@ namespace KMLoadableModuleCrypterLibrary
 			//SHA-256用ハッシュ値初期化
 			digestvalue = new byte[hashsize];
 			magiccodeadddigestvalue = new byte[hashsize];
+			
+			//出力用バッファ初期化
+			EncryptData = new byte[0];
+			DecryptData = new byte[0];
+			EncryptionKey = new byte[0];
 
 		}
 		/// <summary cref="PatternSearch">
