@@ -104,7 +104,9 @@ namespace Tests
 
 			KMLoadableModuleCrypter fresh = new KMLoadableModuleCrypter();
 			Assert.Equal(constant.KMBT_CRYPT_ERROR, fresh.DecryptDataGet(new byte[16]));
-			Assert.Equal(constant.KMBT_CRYPT_ERR_NO_ENCRYPT_DATA, fresh.ErrorCodeGet());
+			Assert.Equal(constant.KMBT_CRYPT_ERR_NO_DECRYPT_DATA, fresh.ErrorCodeGet());
+			Assert.Equal(constant.KMBT_CRYPT_ERROR, fresh.EncryptionKeyGet(new byte[16]));
+			Assert.Equal(constant.KMBT_CRYPT_ERR_NO_ENCRYPTIONKEY, fresh.ErrorCodeGet());
 		}
 	}
 }

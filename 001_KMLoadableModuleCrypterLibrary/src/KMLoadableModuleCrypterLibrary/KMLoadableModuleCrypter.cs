@@ -682,7 +682,7 @@ namespace KMLoadableModuleCrypterLibrary
 		{
 			if(DecryptData.Length == 0)
 			{
-				KMBT_Error_Code = KMBT_ret.KMBT_CRYPT_ERR_NO_ENCRYPT_DATA;
+				KMBT_Error_Code = KMBT_ret.KMBT_CRYPT_ERR_NO_DECRYPT_DATA;
 				return KMBT_ret.KMBT_CRYPT_ERROR;	
 			}
 			
@@ -839,7 +839,7 @@ namespace KMLoadableModuleCrypterLibrary
 		{
 			if(EncryptionKey.Length == 0)
 			{
-				KMBT_Error_Code = KMBT_ret.KMBT_CRYPT_ERR_NO_ENCRYPT_DATA;
+				KMBT_Error_Code = KMBT_ret.KMBT_CRYPT_ERR_NO_ENCRYPTIONKEY;
 				return KMBT_ret.KMBT_CRYPT_ERROR;	
 			}
 			
