@@ -28,6 +28,10 @@ namespace Tests
 			Assert.Equal(data.Length + 32, encData.Length);
 			Assert.NotEqual(data, encData.Take(data.Length));
 			Assert.Equal(encData, Encrypted(new KMLoadableModuleCrypter()));
+
+			KMLoadableModuleCrypter crypter = new KMLoadableModuleCrypter();
+			Assert.Equal(constant.KMBT_CRYPT_ERROR, crypter.Encrypt(new byte[20], key));
+			Assert.Equal(constant.KMBT_CRYPT_ERR_ILLEGAL_PARAM, crypter.ErrorCodeGet());
 		}
 
 		[Fact]

@@ -18,6 +18,8 @@ namespace Tests
                 UI.Find<RadioButton>(frm, "radioButtonSNMPv3").Checked = true;
                 UI.Find<TextBox>(frm, "ipInputStartAddress").Text = "10.0.0.300";
                 Assert.Equal("10.0.0.255", UI.Find<TextBox>(frm, "ipInputStartAddress").Text);
+                UI.Find<TextBox>(frm, "ipInputBroadcast").Text = "99999999999.0.0.99999999999";
+                Assert.Equal("255.0.0.255", UI.Find<TextBox>(frm, "ipInputBroadcast").Text);
                 UI.Find<TextBox>(frm, "ipInputEndAddress").Text = "10.0.7";
 
                 UI.Find<Button>(frm, "buttonOK").PerformClick();

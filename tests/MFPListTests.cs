@@ -36,6 +36,10 @@ namespace Tests
                 AddAddress(list, "127.0.0.1");
                 Assert.Equal("DUPLICATE ADDRESS", listView.Items[2].SubItems[0].Text);
                 Assert.Single(list.MFPs);
+
+                UI.Find<TextBox>(list, "textBoxOpenAPIUsername").Text = "operator";
+                AddAddress(list, "127.0.0.9");
+                Assert.Equal("operator", list.MFPs.Single(m => m.Address == "127.0.0.9").OpenAPIUsername);
             }
         }
 

@@ -108,6 +108,11 @@ namespace Tests
                 UI.Find<Button>(actions, "buttonPublicFunctionLimitations").PerformClick();
                 UI.Find<Button>(actions, "buttonSetAuthMode").PerformClick();
                 UI.WaitFor(() => authMode.Enabled);
+                actions.OpenAPIHandler.MFP.Password = "wrong";
+                UI.Find<Button>(actions, "buttonSetAuthMode").PerformClick();
+                UI.WaitFor(() => authMode.Enabled);
+                Assert.StartsWith("Authentication change failed", UI.Find<Label>(actions, "labelError").Text);
+                actions.OpenAPIHandler.MFP.Password = "12345678";
 
                 panelName.Text = string.Empty;
                 UI.Find<RadioButton>(actions, "radioButtonAuthOff").Checked = true;

@@ -50,7 +50,9 @@ namespace OpenAPI_App_Manager
                 {
                     if (i > segmentStart)
                     {
-                        numbers.Add(int.Parse(validString.Substring(segmentStart, i - segmentStart)));
+                        // A run of digits too long for an int is capped like any number above 255.
+                        int segment;
+                        numbers.Add(int.TryParse(validString.Substring(segmentStart, i - segmentStart), out segment) ? segment : 255);
                     }
                     segmentStart = i + 1;
                 }
@@ -61,7 +63,8 @@ namespace OpenAPI_App_Manager
             if (validString != string.Empty && !validString.EndsWith("."))
             {
                 // The part after the last dot has no closing dot, so the loop above never adds it.
-                numbers.Add(int.Parse(validString.Substring(validString.LastIndexOf(".") + 1)));
+                int lastSegment;
+                numbers.Add(int.TryParse(validString.Substring(validString.LastIndexOf(".") + 1), out lastSegment) ? lastSegment : 255);
             }
 
             // Process the input: ensure no number goes above 255 and stop after the fourth number

@@ -112,7 +112,7 @@ namespace OpenAPI_App_Manager
       }
       catch (Exception ex)
       {
-        labelError.Text = "Failed to set Panel Button Name : " + ex.Message;
+        this.Invoke(new MethodInvoker(delegate { labelError.Text = "Failed to set Panel Button Name : " + ex.Message; }));
       }
       EnableDisablePanelButtonGroupBox(true);
 
@@ -238,9 +238,13 @@ namespace OpenAPI_App_Manager
     {
       AuthSettings Settings = (AuthSettings)o;
 
-      // Settings are applied to the app found by the last GetAuthApp. The group box is then
-      // re-enabled with that app's name.
-      openAPIHandler.SetAuthenticationMode(Settings, AuthApp);
+      // Settings are applied to the app found by the last GetAuthApp. A failure is shown in the
+      // error label, and the group box is then re-enabled with that app's name.
+      ConnectionResult cr = openAPIHandler.SetAuthenticationMode(Settings, AuthApp);
+      if (cr != ConnectionResult.OK)
+      {
+        this.Invoke(new MethodInvoker(delegate { labelError.Text = "Authentication change failed : " + cr; }));
+      }
       EnableDisableAuthModeGroupBox(true, AuthApp.AppName);
     }
 
@@ -314,8 +318,8 @@ namespace OpenAPI_App_Manager
               AuthApp.BrowserAuth = (app.FunctionVersion.ApplicationType == "7");
               AuthApp.AppName = app.Name;
               AuthApp.AppNumber = app.No;
-              // If either version string is not numeric, Parse throws and the empty catch swallows
-              // it. Exists then stays true with the name and number already set.
+              // If either version string is not numeric, Parse throws and the catch marks the app
+              // as not found, so no change is sent with a stale version.
               AuthApp.FunctionVersionMajor = Int32.Parse(app.FunctionVersion.Major);
               AuthApp.FunctionVersionMinor = Int32.Parse(app.FunctionVersion.Minor);
               break;
@@ -325,6 +329,7 @@ namespace OpenAPI_App_Manager
       }
       catch
       {
+        AuthApp.Exists = false;
       }
       if (AuthApp.Exists)
       {

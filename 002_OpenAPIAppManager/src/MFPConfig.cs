@@ -144,7 +144,7 @@ namespace OpenAPI_App_Manager
         /// </summary>
         public string ToStringList()
         {
-            return string.Join(",", this.Select(version => version.ToString("0.0")));
+            return string.Join(",", this.Select(version => version.ToString("0.0", CultureInfo.InvariantCulture)));
         }
     }
 

@@ -994,7 +994,7 @@ namespace OpenAPI_App_Manager
                                             tn.Nodes.Add(string.Empty);
                                             tnRoot.Nodes.Add(tn);
                                         }
-                                        if (!tnRoot.Nodes[funcInfo.FunctionName].Nodes[0].Text.Contains(funcVer))
+                                        if (Array.IndexOf(tnRoot.Nodes[funcInfo.FunctionName].Nodes[0].Text.Split(new string[] { ", " }, StringSplitOptions.None), funcVer) < 0)
                                         {
                                             string tempNodeText = tnRoot.Nodes[funcInfo.FunctionName].Nodes[0].Text;
                                             tempNodeText += "," + funcVer;
@@ -1088,11 +1088,12 @@ namespace OpenAPI_App_Manager
                         webBrowserDevDesc.Navigate(theXmlFile);
                         try
                         {
-                            // This polls on the UI thread, so the panel does not repaint while it
-                            // waits. If IsBusy throws, there is a fixed half-second pause instead.
+                            // This polls on the UI thread, pumping messages so the browser can
+                            // load. If IsBusy throws, there is a fixed half-second pause instead.
                             // A browser that never starts loading (Mono's) stays busy for ever.
                             while (webBrowserDevDesc.IsBusy && webBrowserDevDesc.ReadyState != WebBrowserReadyState.Uninitialized)
                             {
+                                Application.DoEvents();
                                 System.Threading.Thread.Sleep(100);
                             }
                         }
@@ -1146,6 +1147,7 @@ namespace OpenAPI_App_Manager
                             // A browser that never starts loading (Mono's) stays busy for ever.
                             while (webBrowserDevInfo.IsBusy && webBrowserDevInfo.ReadyState != WebBrowserReadyState.Uninitialized)
                             {
+                                Application.DoEvents();
                                 System.Threading.Thread.Sleep(100);
                             }
                         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using System.Net;
@@ -196,7 +197,8 @@ namespace OpenAPI_App_Manager
                 MFP.FunctionVersion.ScreenSaver.ToStringList(),
                 MFP.FunctionVersion.JobManagement.ToStringList(), 
                 MFP.FunctionVersion.BrowserGeneral.ToStringList() });
-            // Tag is set but never read here. Lookups use SubItems[0].Text.
+            // Tag is only read back by UpdateMFPList, for an entry waiting on a placeholder row.
+            // Lookups use SubItems[0].Text.
             lvi.Tag = MFP.Address;
             lvi.ToolTipText = MFP.Model;
             lvi.ImageIndex = GetImageIndexFromModel(MFP);
@@ -342,8 +344,9 @@ namespace OpenAPI_App_Manager
                     // The dictionary is keyed by address, so every keystroke removes the entry
                     // under the row's old text and re-adds it under the new text. Typing "10.1"
                     // passes through keys "1", "10", "10." and "10.1". A row showing "NO ADDRESS"
-                    // or "DUPLICATE ADDRESS" has no entry, so a new MFPConfig is used.
-                    MFPConfig OldMFP = new MFPConfig();
+                    // or "DUPLICATE ADDRESS" has no entry: the one it held waits in its Tag, or a new
+                    // MFPConfig is used.
+                    MFPConfig OldMFP = listViewMFPs.SelectedItems[0].Tag as MFPConfig ?? new MFPConfig();
                     OldMFP.Address = listViewMFPs.SelectedItems[0].SubItems[0].Text;
                     if (mfps.ContainsKey(OldMFP.Address))
                     {
@@ -355,6 +358,7 @@ namespace OpenAPI_App_Manager
                     if (textBoxAddress.Text == string.Empty)
                     {
                         listViewMFPs.SelectedItems[0].SubItems[0].Text = "NO ADDRESS";
+                        listViewMFPs.SelectedItems[0].Tag = OldMFP;
                         bUpdatingDictionary = false;
                         return;
                     }
@@ -371,8 +375,9 @@ namespace OpenAPI_App_Manager
                     else
                     {
                         // The other entry that already holds this address keeps its data. The
-                        // edited values are not stored anywhere.
+                        // edited entry waits in the row's Tag until its address is unique.
                         listViewMFPs.SelectedItems[0].SubItems[0].Text = "DUPLICATE ADDRESS";
+                        listViewMFPs.SelectedItems[0].Tag = UpdatedMFP;
                     }
                 }
                 catch { }
@@ -395,19 +400,22 @@ namespace OpenAPI_App_Manager
             string strIPAddress = (string)oIPAddress;
             // The address may have been edited or removed before this runs. In that case nothing
             // is queried.
-            if (!mfps.ContainsKey(strIPAddress))
+            MFPConfig mfp;
+            if (!mfps.TryGetValue(strIPAddress, out mfp))
             {
                 return;
             }
-            Result r = mfps[strIPAddress].QueryMFP();
+            Result r = mfp.QueryMFP();
 
-            // On a failed query the entry is replaced by a new MFPConfig holding only the address.
-            // The row then shows that object's default values, and its password and OpenAPI fields
-            // are replaced as well.
-            if(!r.Success)
+            // On a failed query the entry, if still listed, is replaced by a new MFPConfig holding
+            // the address, password and OpenAPI login. The row then shows that object's defaults.
+            if(!r.Success && mfps.ContainsKey(strIPAddress))
             {
                 mfps[strIPAddress] = new MFPConfig();
                 mfps[strIPAddress].Address = strIPAddress;
+                mfps[strIPAddress].Password = mfp.Password;
+                mfps[strIPAddress].OpenAPIUsername = mfp.OpenAPIUsername;
+                mfps[strIPAddress].OpenAPIPassword = mfp.OpenAPIPassword;
             }
             UpdateSelectedMFP(listViewMFPs.SelectedItems);
         }
@@ -747,8 +755,8 @@ namespace OpenAPI_App_Manager
                         // E.g. list "1.0,2.5" with target "2.0" passes because 2.5 > 2.0.
                         foreach (string version in versionList)
                         {
-                            double versionNumeric = double.Parse(version);
-                            if (versionNumeric > double.Parse(AdvancedSearch.FunctionVersionAppVersion))
+                            double versionNumeric = double.Parse(version, CultureInfo.InvariantCulture);
+                            if (versionNumeric > double.Parse(AdvancedSearch.FunctionVersionAppVersion, CultureInfo.InvariantCulture))
                             {
                                 result = true;
                                 break;
@@ -758,8 +766,8 @@ namespace OpenAPI_App_Manager
                     case "<":
                         foreach (string version in versionList)
                         {
-                            double versionNumeric = double.Parse(version);
-                            if (versionNumeric < double.Parse(AdvancedSearch.FunctionVersionAppVersion))
+                            double versionNumeric = double.Parse(version, CultureInfo.InvariantCulture);
+                            if (versionNumeric < double.Parse(AdvancedSearch.FunctionVersionAppVersion, CultureInfo.InvariantCulture))
                             {
                                 result = true;
                                 break;
@@ -769,8 +777,8 @@ namespace OpenAPI_App_Manager
                     case ">=":
                         foreach (string version in versionList)
                         {
-                            double versionNumeric = double.Parse(version);
-                            if (versionNumeric >= double.Parse(AdvancedSearch.FunctionVersionAppVersion))
+                            double versionNumeric = double.Parse(version, CultureInfo.InvariantCulture);
+                            if (versionNumeric >= double.Parse(AdvancedSearch.FunctionVersionAppVersion, CultureInfo.InvariantCulture))
                             {
                                 result = true;
                                 break;
@@ -780,8 +788,8 @@ namespace OpenAPI_App_Manager
                     case "<=":
                         foreach (string version in versionList)
                         {
-                            double versionNumeric = double.Parse(version);
-                            if (versionNumeric <= double.Parse(AdvancedSearch.FunctionVersionAppVersion))
+                            double versionNumeric = double.Parse(version, CultureInfo.InvariantCulture);
+                            if (versionNumeric <= double.Parse(AdvancedSearch.FunctionVersionAppVersion, CultureInfo.InvariantCulture))
                             {
                                 result = true;
                                 break;
@@ -792,8 +800,8 @@ namespace OpenAPI_App_Manager
                         result = true;
                         foreach (string version in versionList)
                         {
-                            double versionNumeric = double.Parse(version);
-                            if (versionNumeric == double.Parse(AdvancedSearch.FunctionVersionAppVersion))
+                            double versionNumeric = double.Parse(version, CultureInfo.InvariantCulture);
+                            if (versionNumeric == double.Parse(AdvancedSearch.FunctionVersionAppVersion, CultureInfo.InvariantCulture))
                             {
                                 result = false;
                                 break;
@@ -803,9 +811,9 @@ namespace OpenAPI_App_Manager
                     case "Between":
                         foreach (string version in versionList)
                         {
-                            double versionNumeric = double.Parse(version);
+                            double versionNumeric = double.Parse(version, CultureInfo.InvariantCulture);
                             // Both bounds are inclusive. "1.5" to "2.0" accepts 1.5 and 2.0.
-                            if ((versionNumeric >= double.Parse(AdvancedSearch.FunctionVersionAppVersion)) && (versionNumeric <= double.Parse(AdvancedSearch.FunctionVersionAppVersion1)))
+                            if ((versionNumeric >= double.Parse(AdvancedSearch.FunctionVersionAppVersion, CultureInfo.InvariantCulture)) && (versionNumeric <= double.Parse(AdvancedSearch.FunctionVersionAppVersion1, CultureInfo.InvariantCulture)))
                             {
                                 result = true;
                                 break;
@@ -986,18 +994,21 @@ namespace OpenAPI_App_Manager
             {
                 lock (searchLock)
                 {
-                    // Search end: buttons come back on and the collected devices are merged
-                    // through Add, which skips addresses already listed.
+                    // Search end: buttons come back on and the collected devices are merged on the
+                    // UI thread through Add, which skips addresses already listed.
                     EnableDisableSearch(true);
 
-                    foreach (MFPConfig discoveredMFP in lDiscovered)
+                    Invoke(new MethodInvoker(delegate
                     {
-                        Add(discoveredMFP);
-                    }
-                    if (ListChanged != null)
-                    {
-                        ListChanged(this, e);
-                    }
+                        foreach (MFPConfig discoveredMFP in lDiscovered)
+                        {
+                            Add(discoveredMFP);
+                        }
+                        if (ListChanged != null)
+                        {
+                            ListChanged(this, e);
+                        }
+                    }));
                 }
             }
         }

@@ -91,7 +91,8 @@ namespace OpenAPI_App_Manager
             try
             {
                 this.webBrowserPSWC.Navigate("http://" + openAPIHandler.MFP.Address);
-                this.textBoxPSWCAddress.Text = this.webBrowserPSWC.Url.AbsoluteUri;
+                // Navigation is asynchronous, so Url still holds the page being left.
+                this.textBoxPSWCAddress.Text = "http://" + openAPIHandler.MFP.Address;
             }
             catch (Exception ex)
             {
@@ -104,7 +105,7 @@ namespace OpenAPI_App_Manager
             try
             {
                 this.webBrowserPSWC.Navigate("http://" + openAPIHandler.MFP.Address + "/OpenAPI/DeviceDescription/");
-                this.textBoxPSWCAddress.Text = this.webBrowserPSWC.Url.AbsoluteUri;
+                this.textBoxPSWCAddress.Text = "http://" + openAPIHandler.MFP.Address + "/OpenAPI/DeviceDescription/";
             }
             catch (Exception ex)
             {

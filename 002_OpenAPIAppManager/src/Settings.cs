@@ -17,9 +17,11 @@ namespace OpenAPI_App_Manager
             {
                 var File = new System.Xml.Serialization.XmlSerializer(typeof(AppSettings));
                 // FileMode.Create overwrites any existing file.
-                var streamWriter = new FileStream(Filename, FileMode.Create);
-                File.Serialize(streamWriter, Settings);
-                streamWriter.Close();
+                using (var streamWriter = new FileStream(Filename, FileMode.Create))
+                {
+                    File.Serialize(streamWriter, Settings);
+                    streamWriter.Close();
+                }
             }
             catch
             {

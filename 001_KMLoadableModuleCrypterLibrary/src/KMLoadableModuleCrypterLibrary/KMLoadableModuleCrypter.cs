@@ -233,6 +233,11 @@ namespace KMLoadableModuleCrypterLibrary
 		/// </returns>
 		private uint low_crypt(byte[] src_data , byte[] key_data, CryptMode mode)
 		{
+			//パディングなしのため、ブロック長の倍数でないデータは変換できない
+			if((src_data.Length % (rijndael.BlockSize / 8)) != 0){
+				KMBT_Error_Code = KMBT_ret.KMBT_CRYPT_ERR_ILLEGAL_PARAM;
+				return KMBT_ret.KMBT_CRYPT_ERROR;
+			}
 		
 			rijndael.Key = key_data;//暗号鍵
 					
@@ -256,18 +261,24 @@ namespace KMLoadableModuleCrypterLibrary
 			                                     cryptorobject,
 			                                     CryptoStreamMode.Write);
 
-			//データを暗号化
-			cryptostreamcrypt.Write(src_data, 0, src_data.Length);
-			cryptostreamcrypt.FlushFinalBlock();
+			try
+			{
+				//データを暗号化
+				cryptostreamcrypt.Write(src_data, 0, src_data.Length);
+				cryptostreamcrypt.FlushFinalBlock();
 
-			
-		    //暗号化されたデータを格納する
-			CryptData = new  byte[memorystreamcrypt.Length];
-			CryptData = memorystreamcrypt.ToArray();
-			 
-			//ストリーム解放
-			memorystreamcrypt.Close();
-			cryptostreamcrypt.Close();
+				
+			    //暗号化されたデータを格納する
+				CryptData = new  byte[memorystreamcrypt.Length];
+				CryptData = memorystreamcrypt.ToArray();
+			}
+			finally
+			{
+				//ストリーム解放
+				memorystreamcrypt.Close();
+				cryptostreamcrypt.Close();
+				cryptorobject.Dispose();
+			}
 			
 			return KMBT_ret.KMBT_CRYPT_OK;
 		}
