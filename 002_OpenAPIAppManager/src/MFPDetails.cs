@@ -849,13 +849,13 @@ namespace OpenAPI_App_Manager
                     // held in the outer variable so the option probe and the raw XML view can use
                     // it after this try block.
                     devMFP = new KONICAMINOLTA.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionNS.DeviceDescription();
-                    var result2 = ddManager.GetDeviceDescription(ddSetting, ref devMFP);
+                    var ddResult = ddManager.GetDeviceDescription(ddSetting, ref devMFP);
                    
                     
 
                     // "1" is the success status. Any other status marks the description as not
                     // retrieved, without throwing.
-                    if (result2.ResultStatusInfo == "1")
+                    if (ddResult.ResultStatusInfo == "1")
                     {
                         textToSet += "Can Print Colour: " + devMFP.Configuration.DeviceConfiguration.Color.Printer.ToString() + Environment.NewLine;
                         textToSet += "Can Scan Colour: " + devMFP.Configuration.DeviceConfiguration.Color.Scanner.ToString() + Environment.NewLine;
@@ -1271,7 +1271,7 @@ namespace OpenAPI_App_Manager
                 // Port and SSL come from the device description. If devMFP is null here, the
                 // dereference throws, and the result is Indeterminate rather than a false
                 // negative.
-                settings.Server.Port = (int)devMFP.Configuration.OpenApiConfiguration.PortNo;
+                settings.Server.Port = devMFP.Configuration.OpenApiConfiguration.PortNo;
                 settings.Server.UseSSL = devMFP.Configuration.OpenApiConfiguration.Ssl;
                 settings.Server.Timeout = 120;
                 settings.Function.AppNode = "64D5F1";
@@ -1329,8 +1329,8 @@ namespace OpenAPI_App_Manager
                     optionStateIOptionLicence.Checked = true;
                     // Deletion has to follow every registration this method causes. Otherwise each
                     // refresh would leave another test application on the device.
-                    ConnectionResult result1 = openAPIHandler.DeleteApplication(iMemory);
-                    if (result1 == ConnectionResult.Failure)
+                    ConnectionResult deleteResult = openAPIHandler.DeleteApplication(iMemory);
+                    if (deleteResult == ConnectionResult.Failure)
                     {
                         //Something went wrong, user should know.
                         MessageBox.Show("Fatal error occured while checking for IOption status or Memory status", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);

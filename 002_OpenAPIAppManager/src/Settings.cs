@@ -15,11 +15,11 @@ namespace OpenAPI_App_Manager
             // Any failure is swallowed, so the caller gets no sign that the save did not happen.
             try
             {
-                var File = new System.Xml.Serialization.XmlSerializer(typeof(AppSettings));
+                var Serializer = new System.Xml.Serialization.XmlSerializer(typeof(AppSettings));
                 // FileMode.Create overwrites any existing file.
                 using (var streamWriter = new FileStream(Filename, FileMode.Create))
                 {
-                    File.Serialize(streamWriter, Settings);
+                    Serializer.Serialize(streamWriter, Settings);
                     streamWriter.Close();
                 }
             }
@@ -43,9 +43,9 @@ namespace OpenAPI_App_Manager
                 FileStream streamReader = null;
                 try
                 {
-                    var File = new System.Xml.Serialization.XmlSerializer(typeof(AppSettings));
+                    var Serializer = new System.Xml.Serialization.XmlSerializer(typeof(AppSettings));
                     streamReader = new FileStream(Filename, FileMode.Open);
-                    Temp = (AppSettings)File.Deserialize(streamReader);
+                    Temp = (AppSettings)Serializer.Deserialize(streamReader);
                     streamReader.Close();
                 }
                 catch

@@ -269,7 +269,6 @@ namespace KMLoadableModuleCrypterLibrary
 
 				
 			    //暗号化されたデータを格納する
-				CryptData = new  byte[memorystreamcrypt.Length];
 				CryptData = memorystreamcrypt.ToArray();
 			}
 			finally
@@ -745,7 +744,7 @@ namespace KMLoadableModuleCrypterLibrary
 			//数値をコピー
 			Array.Copy(mngpass, tmp_key , mngpass.Length);
 			
-			byte[] enc_key = new byte[32];
+			byte[] enc_key = new byte[KEY_SIZE];
 			
 			//請求されたbyteサイズが0で初期化
 			Array.Clear(enc_key , 0 , enc_key.Length );
@@ -817,7 +816,7 @@ namespace KMLoadableModuleCrypterLibrary
 			//数値をコピー
 			Array.Copy(mngpass, tmp_key , mngpass.Length);
 			
-			byte[] tmp_data = new byte[32];
+			byte[] tmp_data = new byte[KEY_SIZE];
 			
 			//数値をコピー
 			Array.Copy(src_data, (src_data.Length - KEY_SIZE), tmp_data, 0, KEY_SIZE);
@@ -832,7 +831,7 @@ namespace KMLoadableModuleCrypterLibrary
 			Array.Copy(CryptData, EncryptionKey, CryptData.Length);
 			EncryptionKeySize = (uint)EncryptionKey.Length;
 			
-			EncryptData = new byte[src_data.Length - hashsize];;
+			EncryptData = new byte[src_data.Length - hashsize];
 			Array.Copy(src_data, EncryptData, src_data.Length - hashsize);
 			EncryptDataSize = (uint)EncryptData.Length;
 			
