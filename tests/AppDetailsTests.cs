@@ -23,7 +23,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A10_TheWindowListsTheApplicationsAndFillsThePanelOfEachKind()
+        public void TheWindowListsTheApplicationsAndFillsThePanelOfEachKind()
         {
             using (frmAppDetails frm = new frmAppDetails(MFPPanelTests.Wrapper("127.0.0.1")))
             {
@@ -66,7 +66,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A10_AFailedListShowsTheResultInTheWindow()
+        public void AFailedListShowsTheResultInTheWindow()
         {
             OpenAPIWrapper wrapper = MFPPanelTests.Wrapper("127.0.0.1");
             wrapper.MFP.Password = "wrong";

@@ -21,7 +21,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void L1_EncryptGivesCipherTextAndEncryptedDigest()
+		public void EncryptGivesCipherTextAndEncryptedDigest()
 		{
 			byte[] encData = Encrypted(new KMLoadableModuleCrypter());
 
@@ -35,7 +35,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void L2_DecryptGivesDataBackAndRefusesChangedDataOrWrongKey()
+		public void DecryptGivesDataBackAndRefusesChangedDataOrWrongKey()
 		{
 			KMLoadableModuleCrypter crypter = new KMLoadableModuleCrypter();
 			byte[] encData = Encrypted(crypter);
@@ -56,7 +56,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void L3_MagicNumberRoundTripAndRefusalOfShortKey()
+		public void MagicNumberRoundTripAndRefusalOfShortKey()
 		{
 			KMLoadableModuleCrypter crypter = new KMLoadableModuleCrypter();
 			byte[] src = Encoding.ASCII.GetBytes("twenty bytes of data");
@@ -78,7 +78,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void L4_AppendedKeyIsSeparatedAgainWithTheManagementPassword()
+		public void AppendedKeyIsSeparatedAgainWithTheManagementPassword()
 		{
 			KMLoadableModuleCrypter crypter = new KMLoadableModuleCrypter();
 			byte[] mngpass = Encoding.ASCII.GetBytes("manager");
@@ -99,7 +99,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void L5_RefusedParameterSetsItsErrorCode()
+		public void RefusedParameterSetsItsErrorCode()
 		{
 			KMLoadableModuleCrypter crypter = new KMLoadableModuleCrypter();
 

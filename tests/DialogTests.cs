@@ -7,7 +7,7 @@ namespace Tests
     public class DialogTests
     {
         [Fact]
-        public void A5_SearchSettingsOkWritesTheMethodAndCleanedAddresses()
+        public void SearchSettingsOkWritesTheMethodAndCleanedAddresses()
         {
             global::AppSettings.SearchSettings settings = new global::AppSettings.SearchSettings();
             settings.SNMPv3Username = "admin";

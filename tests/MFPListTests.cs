@@ -17,7 +17,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A2_AddQueriesTheMFPAndMarksEmptyAndDuplicateAddresses()
+        public void AddQueriesTheMFPAndMarksEmptyAndDuplicateAddresses()
         {
             MFPList list = new MFPList();
             using (UI.Host(list))
@@ -44,7 +44,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A3_EditRekeysTheSelectedMFPAndRemoveTakesItOut()
+        public void EditRekeysTheSelectedMFPAndRemoveTakesItOut()
         {
             MFPList list = new MFPList();
             using (UI.Host(list))
@@ -70,7 +70,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A4_QuickSearchBySnmpPingAddsTheStandInsInRange()
+        public void QuickSearchBySnmpPingAddsTheStandInsInRange()
         {
             MFPList list = new MFPList();
             using (UI.Host(list))
@@ -93,7 +93,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A6_AdvancedSearchKeepsOnlyTheMFPsThatPass()
+        public void AdvancedSearchKeepsOnlyTheMFPsThatPass()
         {
             MFPList list = new MFPList();
             using (UI.Host(list))
@@ -132,7 +132,7 @@ namespace Tests
         [InlineData("Between", "1.2", "2.0", false)]
         [InlineData("Between", "1.0", "1.0", true)]
         [InlineData(">", "two", "", false)]
-        public void A6_CheckFVWithOperator(string strOperator, string strVersion, string strVersion1, bool bExpected)
+        public void CheckFVWithOperator(string strOperator, string strVersion, string strVersion1, bool bExpected)
         {
             MFPList list = new MFPList();
             list.AdvancedSearch = new AdvancedSearchSettings();

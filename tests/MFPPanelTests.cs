@@ -27,7 +27,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A7_DetailsShowTheMFPAndProbeItsOptionsWithoutLeavingTheTestApp()
+        public void DetailsShowTheMFPAndProbeItsOptionsWithoutLeavingTheTestApp()
         {
             MFPDetails details = new MFPDetails();
             using (UI.Host(details))
@@ -52,7 +52,7 @@ namespace Tests
         [Theory]
         [InlineData("127.0.0.2", CheckState.Checked, CheckState.Unchecked)]
         [InlineData("127.0.0.4", CheckState.Unchecked, CheckState.Unchecked)]
-        public void A7_ProbeReadsTheRefusalOfTheTestApp(string strAddress, CheckState memory, CheckState licence)
+        public void ProbeReadsTheRefusalOfTheTestApp(string strAddress, CheckState memory, CheckState licence)
         {
             MFPDetails details = new MFPDetails();
             using (UI.Host(details))
@@ -65,7 +65,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A7_DetailsOfAnMFPWithOpenAPIOffAreDisabled()
+        public void DetailsOfAnMFPWithOpenAPIOffAreDisabled()
         {
             MFPDetails details = new MFPDetails();
             using (UI.Host(details))
@@ -77,7 +77,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A8_ActionsReadAndSetPanelButtonAndAuthenticationWithPublicUserLimits()
+        public void ActionsReadAndSetPanelButtonAndAuthenticationWithPublicUserLimits()
         {
             MFPActions actions = new MFPActions();
             using (UI.Host(actions))

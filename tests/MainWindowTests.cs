@@ -10,7 +10,7 @@ namespace Tests
     public class MainWindowTests
     {
         [Fact]
-        public void A1_StartLoadsTheSavedMFPsSavesChangesAndSelectingFillsTheDetails()
+        public void StartLoadsTheSavedMFPsSavesChangesAndSelectingFillsTheDetails()
         {
             string strFile = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "AppSettings.xml");
             Directory.CreateDirectory(Path.GetDirectoryName(strFile));
@@ -49,7 +49,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A9_WebConnectionPageIsEnabledOnlyForAnMFPWithOpenAPIOn()
+        public void WebConnectionPageIsEnabledOnlyForAnMFPWithOpenAPIOn()
         {
             PSWCBrowser browser = new PSWCBrowser();
             using (UI.Host(browser))
@@ -65,7 +65,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A11_AboutShowsTheProductNameAndVersion()
+        public void AboutShowsTheProductNameAndVersion()
         {
             string strName = null, strVersion = null;
             using (frmMain main = new frmMain(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())))
